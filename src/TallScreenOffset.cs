@@ -38,9 +38,8 @@ public class TallScreenOffset : MonoBehaviour {
 		
 		// With offsetY 50 and tallness 0.5, the offset is 25.
 		offset = returnToOrigin ? 0 : offsetY*tallness;
-        Vector3 pos = new Vector3(trans.localPosition.x, originalY+offset , trans.localPosition.z);
+        trans.localPosition = new Vector3(trans.localPosition.x, originalY+offset , trans.localPosition.z);
 		
-        trans.localPosition = pos;
 		orientation = GameCamera.GetOrientation();
 		saveWidth = Screen.width;
 		saveHeight = Screen.height;
