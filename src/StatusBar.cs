@@ -24,8 +24,8 @@ public class StatusBar {
 		// A dpi of 0 keeps the 1.1 default instead of dividing by zero.
 		if (Screen.dpi != 0) {
 			float inch = Screen.height/Screen.dpi;
-			float tin = VoHelp.Delerp(3.55f, 7.876923f, inch);
-			topOffset = Mathf.Lerp(1.1f, 0.55f, VoHelp.Smooth(tin, 1));
+			float tallness = VoHelp.Delerp(3.55f, 7.876923f, inch);
+			topOffset = Mathf.Lerp(1.1f, 0.55f, VoHelp.Smooth(tallness, 1));
 		}
 		
 		sprite.transform.localScale = new Vector3(20, topOffset, 1);
